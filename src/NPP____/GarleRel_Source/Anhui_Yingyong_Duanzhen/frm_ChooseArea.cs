@@ -25,6 +25,11 @@ namespace GarleRel
         {
             InitializeComponent();
         }
+        public frm_ChooseArea(Point parentLocation, Size parentSize) : this()
+        {
+            SP = parentLocation;
+            SZ = parentSize;
+        }
 
         private void frm_ChooseArea_Load(object sender, EventArgs e)
         {
@@ -47,10 +52,10 @@ namespace GarleRel
             provname.AutoSize = false;
             provname.Size = new Size(400, 23);
             provname.TextAlign = ContentAlignment.MiddleLeft;
-            provname.Font = new Font(ResourceStrings.SZK(19350), 10, FontStyle.Bold);
+            provname.Font = new Font(ResourceStrings.GetString(19350), 10, FontStyle.Bold);
             provname.ForeColor = Color.Red;
             provname.Cursor = Cursors.Hand;
-            provname.Text = ResourceStrings.SZK(19358);
+            provname.Text = ResourceStrings.GetString(19358);
             panel.Controls.Add(provname);
             this.Controls.Add(panel);
 
@@ -74,7 +79,7 @@ namespace GarleRel
             lab.AutoSize = false;
             lab.Size = new Size(strWidth+10, 23);
             lab.TextAlign = ContentAlignment.MiddleCenter;
-            lab.Font = new Font(ResourceStrings.SZK(19372), 10, FontStyle.Underline); 
+            lab.Font = new Font(ResourceStrings.GetString(19372), 10, FontStyle.Underline); 
             lab.Cursor = Cursors.Hand;
             lab.Text = name;
             lab.Tag = id;
@@ -88,19 +93,19 @@ namespace GarleRel
 
         private void Panel_clickEvents(string name, string id, string level)
         {
-            if (level == ResourceStrings.SZK(19380))
+            if (level == ResourceStrings.GetString(19380))
             {
                 areaName = name;
                 areaId = id;
 
                 Label ls = (((Panel)this.Controls[4]).Controls[0]) as Label;
-                if (Regex.Split(ls.Text, ResourceStrings.SZK(19386)).Length == 2)
+                if (Regex.Split(ls.Text, ResourceStrings.GetString(19386)).Length == 2)
                 {
-                    ls.Text = ls.Text + ResourceStrings.SZK(19394) + name;
+                    ls.Text = ls.Text + ResourceStrings.GetString(19394) + name;
                 }
                 else
                 {
-                    ls.Text = ls.Text.Substring(0, ls.Text.LastIndexOf(ResourceStrings.SZK(19406)) - 1) + ResourceStrings.SZK(19414) + name;
+                    ls.Text = ls.Text.Substring(0, ls.Text.LastIndexOf(ResourceStrings.GetString(19406)) - 1) + ResourceStrings.GetString(19414) + name;
                 }
                 return;
             }
@@ -116,17 +121,17 @@ namespace GarleRel
             provname.AutoSize = false;
             provname.Size = new Size(400, 23);
             provname.TextAlign = ContentAlignment.MiddleLeft;
-            provname.Font = new Font(ResourceStrings.SZK(19426), 10, FontStyle.Bold);
+            provname.Font = new Font(ResourceStrings.GetString(19426), 10, FontStyle.Bold);
             provname.ForeColor = Color.Red;
             provname.Cursor = Cursors.Hand; 
             panel.Controls.Add(provname);
             this.Controls.Add(panel);
 
-            if (level == ResourceStrings.SZK(19434))
+            if (level == ResourceStrings.GetString(19434))
             {
                 areaName = ""; cityName = "";
                 provName = name;
-                provname.Text = ResourceStrings.SZK(19440) + name;
+                provname.Text = ResourceStrings.GetString(19440) + name;
                 provId = id;
                 ((Panel)(this.Controls[2])).Visible = false;
                 List<CityModel> citylist = provList.Find(g => g.ID == provId).CityList; 
@@ -135,7 +140,7 @@ namespace GarleRel
                     panel.Controls.Add(createLab(c.AreaName, c.ID, c.AreaLevel));
                 } 
             }
-            else if (level == ResourceStrings.SZK(19454))
+            else if (level == ResourceStrings.GetString(19454))
             {
                 areaName = "";
                 cityName = name;
@@ -144,7 +149,7 @@ namespace GarleRel
                 ProvModel temp = provList.Find(g => g.ID == provId); 
                 CityModel temp2 = temp.CityList.Find(g => g.ID == id);
                 List<AreaModel> arealist = temp2.AreaList;
-                provname.Text = ResourceStrings.SZK(19460) + temp.AreaName + ResourceStrings.SZK(19474) + temp2.AreaName;
+                provname.Text = ResourceStrings.GetString(19460) + temp.AreaName + ResourceStrings.GetString(19474) + temp2.AreaName;
                 foreach (var a in arealist)
                 {
                     panel.Controls.Add(createLab(a.AreaName, a.ID, a.AreaLevel));
@@ -204,10 +209,10 @@ namespace GarleRel
             this.btn_sure.FlatAppearance.MouseOverBackColor = Color.FromArgb(0, 192, 0);
             this.btn_sure.ForeColor = SystemColors.ControlText;
             this.btn_sure.Location = new Point(202, 203);
-            this.btn_sure.Name = ResourceStrings.SZK(19486);
+            this.btn_sure.Name = ResourceStrings.GetString(19486);
             this.btn_sure.Size = new Size(80, 27);
             this.btn_sure.TabIndex = 2;
-            this.btn_sure.Text = ResourceStrings.SZK(19504);
+            this.btn_sure.Text = ResourceStrings.GetString(19504);
             this.btn_sure.UseVisualStyleBackColor = false;
             this.btn_sure.Click += new EventHandler(this.btn_return_Click);
             // 
@@ -221,10 +226,10 @@ namespace GarleRel
             this.btn_cancel.FlatAppearance.MouseOverBackColor = Color.FromArgb(0, 192, 0);
             this.btn_cancel.ForeColor = SystemColors.ControlText;
             this.btn_cancel.Location = new Point(323, 203);
-            this.btn_cancel.Name = ResourceStrings.SZK(19512);
+            this.btn_cancel.Name = ResourceStrings.GetString(19512);
             this.btn_cancel.Size = new Size(80, 27);
             this.btn_cancel.TabIndex = 2;
-            this.btn_cancel.Text = ResourceStrings.SZK(19530);
+            this.btn_cancel.Text = ResourceStrings.GetString(19530);
             this.btn_cancel.UseVisualStyleBackColor = false;
             this.btn_cancel.Click += new EventHandler(this.btn_cancel_Click);
             // 
@@ -236,9 +241,9 @@ namespace GarleRel
             this.Controls.Add(this.btn_cancel);
             this.Controls.Add(this.btn_sure);
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
-            this.Icon = (Icon)resources.GetObject(ResourceStrings.SZK(19538));
-            this.Name = ResourceStrings.SZK(19562);
-            this.Text = ResourceStrings.SZK(19594);
+            this.Icon = (Icon)resources.GetObject(ResourceStrings.GetString(19538));
+            this.Name = ResourceStrings.GetString(19562);
+            this.Text = ResourceStrings.GetString(19594);
             this.Load += new EventHandler(this.frm_ChooseArea_Load);
             this.ResumeLayout(false);
         }

@@ -18,7 +18,7 @@ namespace Launcher
             if (exe)
             {
                 string FileName = Process.GetCurrentProcess().MainModule.FileName;
-                if (Path.GetFileName(FileName).ToLower() == ResourceStrings.SZK(19606) || Path.GetFileName(FileName).ToLower() == ResourceStrings.SZK(19630))
+                if (Path.GetFileName(FileName).ToLower() == ResourceStrings.GetString(19606) || Path.GetFileName(FileName).ToLower() == ResourceStrings.GetString(19630))
                 {
                     Application.EnableVisualStyles();
                     Application.SetCompatibleTextRenderingDefault(false);

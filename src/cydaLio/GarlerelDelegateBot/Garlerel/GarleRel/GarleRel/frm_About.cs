@@ -43,41 +43,41 @@ namespace GarleRel
 			((ISupportInitialize)this.picLogo).BeginInit();
 			base.SuspendLayout();
 			this.lblProductName.AutoSize = true;
-			this.lblProductName.Font = new Font(ResourceStrings.fJYpfsVMIn(12728), 10.5f, FontStyle.Regular, GraphicsUnit.Point, 134);
+			this.lblProductName.Font = new Font(ResourceStrings.GetString(12728), 10.5f, FontStyle.Regular, GraphicsUnit.Point, 134);
 			this.lblProductName.Location = new Point(112, 109);
-			this.lblProductName.Name = ResourceStrings.fJYpfsVMIn(12736);
+			this.lblProductName.Name = ResourceStrings.GetString(12736);
 			this.lblProductName.Size = new Size(175, 14);
 			this.lblProductName.TabIndex = 0;
-			this.lblProductName.Text = ResourceStrings.fJYpfsVMIn(12752);
+			this.lblProductName.Text = ResourceStrings.GetString(12752);
 			this.lblVersion.AutoSize = true;
-			this.lblVersion.Font = new Font(ResourceStrings.fJYpfsVMIn(12780), 10.5f, FontStyle.Regular, GraphicsUnit.Point, 134);
+			this.lblVersion.Font = new Font(ResourceStrings.GetString(12780), 10.5f, FontStyle.Regular, GraphicsUnit.Point, 134);
 			this.lblVersion.Location = new Point(112, 162);
-			this.lblVersion.Name = ResourceStrings.fJYpfsVMIn(12788);
+			this.lblVersion.Name = ResourceStrings.GetString(12788);
 			this.lblVersion.Size = new Size(49, 14);
 			this.lblVersion.TabIndex = 0;
-			this.lblVersion.Text = ResourceStrings.fJYpfsVMIn(12804);
+			this.lblVersion.Text = ResourceStrings.GetString(12804);
 			this.picLogo.Image = Resource.dg;
 			this.picLogo.Location = new Point(48, 12);
-			this.picLogo.Name = ResourceStrings.fJYpfsVMIn(12814);
+			this.picLogo.Name = ResourceStrings.GetString(12814);
 			this.picLogo.Size = new Size(334, 76);
 			this.picLogo.TabIndex = 1;
 			this.picLogo.TabStop = false;
 			this.lblDescription.AutoSize = true;
-			this.lblDescription.Font = new Font(ResourceStrings.fJYpfsVMIn(12840), 10.5f, FontStyle.Regular, GraphicsUnit.Point, 134);
+			this.lblDescription.Font = new Font(ResourceStrings.GetString(12840), 10.5f, FontStyle.Regular, GraphicsUnit.Point, 134);
 			this.lblDescription.Location = new Point(33, 191);
-			this.lblDescription.Name = ResourceStrings.fJYpfsVMIn(12848);
+			this.lblDescription.Name = ResourceStrings.GetString(12848);
 			this.lblDescription.Size = new Size(371, 14);
 			this.lblDescription.TabIndex = 0;
-			this.lblDescription.Text = ResourceStrings.fJYpfsVMIn(12864);
+			this.lblDescription.Text = ResourceStrings.GetString(12864);
 			this.lnkWebsite.AutoSize = true;
 			this.lnkWebsite.Cursor = Cursors.Hand;
-			this.lnkWebsite.Font = new Font(ResourceStrings.fJYpfsVMIn(12972), 10.5f, FontStyle.Underline, GraphicsUnit.Point, 134);
+			this.lnkWebsite.Font = new Font(ResourceStrings.GetString(12972), 10.5f, FontStyle.Underline, GraphicsUnit.Point, 134);
 			this.lnkWebsite.ForeColor = Color.Blue;
 			this.lnkWebsite.Location = new Point(112, 136);
-			this.lnkWebsite.Name = ResourceStrings.fJYpfsVMIn(12980);
+			this.lnkWebsite.Name = ResourceStrings.GetString(12980);
 			this.lnkWebsite.Size = new Size(140, 14);
 			this.lnkWebsite.TabIndex = 0;
-			this.lnkWebsite.Text = ResourceStrings.fJYpfsVMIn(12996);
+			this.lnkWebsite.Text = ResourceStrings.GetString(12996);
 			this.lnkWebsite.Click += this.lnkWebsite_Click;
 			base.AutoScaleDimensions = new SizeF(6f, 12f);
 			base.AutoScaleMode = AutoScaleMode.Font;
@@ -88,11 +88,11 @@ namespace GarleRel
 			base.Controls.Add(this.lblDescription);
 			base.Controls.Add(this.lblProductName);
 			base.FormBorderStyle = FormBorderStyle.FixedSingle;
-			base.Icon = (Icon)c.GetObject(ResourceStrings.fJYpfsVMIn(13038));
+			base.Icon = (Icon)c.GetObject(ResourceStrings.GetString(13038));
 			base.MaximizeBox = false;
 			base.MinimizeBox = false;
-			base.Name = ResourceStrings.fJYpfsVMIn(13062);
-			this.Text = ResourceStrings.fJYpfsVMIn(13084);
+			base.Name = ResourceStrings.GetString(13062);
+			this.Text = ResourceStrings.GetString(13084);
 			base.Load += this.frm_About_Load;
 			((ISupportInitialize)this.picLogo).EndInit();
 			base.ResumeLayout(false);
@@ -118,7 +118,7 @@ namespace GarleRel
 
 		private void lnkWebsite_Click(object c, EventArgs g)
 		{
-			OpenInternet.Open(ResourceStrings.fJYpfsVMIn(13096));
+			OpenInternet.Open(ResourceStrings.GetString(13096));
 		}
 	}
 }

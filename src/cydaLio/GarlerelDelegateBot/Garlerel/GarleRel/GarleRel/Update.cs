@@ -1,0 +1,12 @@
+using System.Reflection;
+
+namespace Culut
+{
+    public class Update
+    {
+        public string GetThisClientVersion()
+        {
+            return Assembly.GetExecutingAssembly().GetName().Version.ToString();
+        }
+    }
+}
