@@ -50,6 +50,7 @@ namespace GarleRel.Tests
                     Assert.Equal(row.Cells[7].Value, Ui.Find<Label>(form, "lbMarkBIAOZHUN").Text + "§" + Ui.Find<Label>(form, "lbText3").Text);
                     Assert.Equal(row.Cells[10].Value, Ui.Find<Label>(form, "lbMarkDengJi").Text + "§" + Ui.Find<Label>(form, "lbText5").Text);
                     Assert.Equal(row.Cells[9].Value, Ui.Find<Label>(form, "lbMarkBIAOZHUN2").Text + "§" + Ui.Find<Label>(form, "lbText6").Text);
+                    Assert.Equal(row.Cells[8].Value, Ui.Find<Label>(form, "lbMarkSHIYEZHUZHANG2").Text + "§" + Ui.Find<Label>(form, "lbText0").Text);
                     Ui.Click(Ui.Find<Label>(form, "llTopUrl"));
                 });
                 Assert.True(seen);

@@ -42,12 +42,12 @@ namespace GarleRel
                 lbMarkBIAOZHUN.Text = this.row1.Cells[7].Value.ToString().Split('§')[0];
                 lbMarkDengJi.Text = this.row1.Cells[10].Value.ToString().Split('§')[0];
                 lbMarkBIAOZHUN2.Text = this.row1.Cells[9].Value.ToString().Split('§')[0];
-                lbMarkSHIYEZHUZHANG2.Text = this.row1.Cells[9].Value.ToString().Split('§')[0];
+                lbMarkSHIYEZHUZHANG2.Text = this.row1.Cells[8].Value.ToString().Split('§')[0];
 
                 lbText3.Text = this.row1.Cells[7].Value.ToString().Split('§')[1];
                 lbText5.Text = this.row1.Cells[10].Value.ToString().Split('§')[1];
                 lbText6.Text = this.row1.Cells[9].Value.ToString().Split('§')[1];
-                lbText0.Text = this.row1.Cells[9].Value.ToString().Split('§')[1];
+                lbText0.Text = this.row1.Cells[8].Value.ToString().Split('§')[1];
                 
             }
             catch { Close(); }               
