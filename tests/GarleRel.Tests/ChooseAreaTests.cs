@@ -64,15 +64,22 @@ namespace GarleRel.Tests
                     Assert.Equal(new[] { "南京市", "苏州市" }, cities);
                     Choose(form, "苏州市");
                     Assert.Equal(new[] { "虎丘区", "吴中区", "相城区", "姑苏区" }, Choices(form));
+                    Choose(form, "吴中区");
                     Return(form).PerformClick();
                     Assert.Equal(cities, Choices(form));
                     Return(form).PerformClick();
                     Assert.Equal(provinces, Choices(form));
                     Assert.False(Return(form).Visible);
+                    Assert.Equal("", form.provName + form.cityName + form.areaName);
                     Choose(form, "浙江省");
                     Assert.Equal(new[] { "杭州市", "宁波市" }, Choices(form));
+                    Choose(form, "杭州市");
+                    Choose(form, "西湖区");
+                    Return(form).PerformClick();
                 });
                 Assert.True(seen);
+                // What the user went back from is no longer chosen.
+                Assert.Equal("当前地区：浙江省  ", Ui.Find<Label>(login, "lblArea").Text);
             }
         }
     }

@@ -164,6 +164,7 @@ namespace GarleRel
                 areaId = null;
                 cityId = null;
                 provId = null;
+                areaName = ""; cityName = ""; provName = "";
                 this.Controls.RemoveAt(3);
                 ((Panel)(this.Controls[2])).Visible = true;
                 this.btn_sure.Visible = false;
@@ -172,6 +173,7 @@ namespace GarleRel
             {
                 areaId = null;
                 cityId = null;
+                areaName = ""; cityName = "";
                 this.Controls.RemoveAt(4);
                 ((Panel)(this.Controls[3])).Visible = true;
             }
