@@ -68,9 +68,9 @@ namespace GarleRel {
         /// <summary>
         ///   查找类似 省、市、区列表（JSON） 的本地化字符串。
         /// </summary>
-        internal static string AreaJosn {
+        internal static string AreaJson {
             get {
-                return ResourceManager.GetString("AreaJosn", resourceCulture);
+                return ResourceManager.GetString("AreaJson", resourceCulture);
             }
         }
         
@@ -87,18 +87,18 @@ namespace GarleRel {
         /// <summary>
         ///   查找类似 商品列表（JSON） 的本地化字符串。
         /// </summary>
-        internal static string GoodsJosn {
+        internal static string GoodsJson {
             get {
-                return ResourceManager.GetString("GoodsJosn", resourceCulture);
+                return ResourceManager.GetString("GoodsJson", resourceCulture);
             }
         }
         
         /// <summary>
         ///   查找类似 特种设备列表（JSON） 的本地化字符串。
         /// </summary>
-        internal static string SpecialJosn {
+        internal static string SpecialJson {
             get {
-                return ResourceManager.GetString("SpecialJosn", resourceCulture);
+                return ResourceManager.GetString("SpecialJson", resourceCulture);
             }
         }
     }

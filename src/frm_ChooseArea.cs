@@ -36,7 +36,7 @@ namespace GarleRel
             this.btn_sure.Visible = false;
             this.Location = new Point(SP.X + ((SZ.Width - this.Width) / 2), SP.Y + ((SZ.Height - this.Height) / 2));
 
-            provList = JsonConvert.DeserializeObject<List<ProvModel>>(Resource.AreaJosn);
+            provList = JsonConvert.DeserializeObject<List<ProvModel>>(Resource.AreaJson);
             InitAreaList();
         }
 

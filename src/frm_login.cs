@@ -16,8 +16,8 @@ namespace GarleRel
 
         private void frm_login_Load(object sender, EventArgs e)
         {
-            this.dgvGoods.DataSource = JsonConvert.DeserializeObject<DataTable>(Resource.GoodsJosn);
-            this.dgvSpecial.DataSource = JsonConvert.DeserializeObject<DataTable>(Resource.SpecialJosn);
+            this.dgvGoods.DataSource = JsonConvert.DeserializeObject<DataTable>(Resource.GoodsJson);
+            this.dgvSpecial.DataSource = JsonConvert.DeserializeObject<DataTable>(Resource.SpecialJson);
         }
 
         private void btnAbout_Click(object sender, EventArgs e)
