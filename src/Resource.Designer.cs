@@ -58,9 +58,9 @@ namespace GarleRel {
         /// <summary>
         ///   查找类型 System.Drawing.Bitmap 的本地化资源。
         /// </summary>
-        internal static System.Drawing.Bitmap _3 {
+        internal static System.Drawing.Bitmap ButtonBackground {
             get {
-                object obj = ResourceManager.GetObject("_3", resourceCulture);
+                object obj = ResourceManager.GetObject("ButtonBackground", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -77,9 +77,9 @@ namespace GarleRel {
         /// <summary>
         ///   查找类型 System.Drawing.Bitmap 的本地化资源。
         /// </summary>
-        internal static System.Drawing.Bitmap dg {
+        internal static System.Drawing.Bitmap Logo {
             get {
-                object obj = ResourceManager.GetObject("dg", resourceCulture);
+                object obj = ResourceManager.GetObject("Logo", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }

@@ -56,7 +56,7 @@ namespace GarleRel
 			this.lblVersion.Size = new Size(49, 14);
 			this.lblVersion.TabIndex = 0;
 			this.lblVersion.Text = ResourceStrings.GetString(12804);
-			this.picLogo.Image = Resource.dg;
+			this.picLogo.Image = Resource.Logo;
 			this.picLogo.Location = new Point(48, 12);
 			this.picLogo.Name = ResourceStrings.GetString(12814);
 			this.picLogo.Size = new Size(334, 76);

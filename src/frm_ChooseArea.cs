@@ -204,7 +204,7 @@ namespace GarleRel
             // btn_sure
             // 
             this.btn_sure.BackColor = SystemColors.Control;
-            this.btn_sure.BackgroundImage = (Image)Resource._3;
+            this.btn_sure.BackgroundImage = Resource.ButtonBackground;
             this.btn_sure.FlatAppearance.BorderColor = Color.Red;
             this.btn_sure.FlatAppearance.BorderSize = 0;
             this.btn_sure.FlatAppearance.MouseDownBackColor = Color.Blue;
@@ -221,7 +221,7 @@ namespace GarleRel
             // btn_cancel
             // 
             this.btn_cancel.BackColor = SystemColors.Control;
-            this.btn_cancel.BackgroundImage = (Image)Resource._3;
+            this.btn_cancel.BackgroundImage = Resource.ButtonBackground;
             this.btn_cancel.FlatAppearance.BorderColor = Color.Red;
             this.btn_cancel.FlatAppearance.BorderSize = 0;
             this.btn_cancel.FlatAppearance.MouseDownBackColor = Color.Blue;
