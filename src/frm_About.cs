@@ -34,7 +34,7 @@ namespace GarleRel
 
 		private void InitializeComponent()
 		{
-			ComponentResourceManager c = new ComponentResourceManager(typeof(frm_About));
+			ComponentResourceManager resources = new ComponentResourceManager(typeof(frm_About));
 			this.lblProductName = new Label();
 			this.lblVersion = new Label();
 			this.picLogo = new PictureBox();
@@ -88,7 +88,7 @@ namespace GarleRel
 			base.Controls.Add(this.lblDescription);
 			base.Controls.Add(this.lblProductName);
 			base.FormBorderStyle = FormBorderStyle.FixedSingle;
-			base.Icon = (Icon)c.GetObject(ResourceStrings.GetString(13038));
+			base.Icon = (Icon)resources.GetObject(ResourceStrings.GetString(13038));
 			base.MaximizeBox = false;
 			base.MinimizeBox = false;
 			base.Name = ResourceStrings.GetString(13062);
@@ -109,14 +109,13 @@ namespace GarleRel
 			this._parentLocation = parentLocation;
 		}
 
-		private void frm_About_Load(object c, EventArgs g)
+		private void frm_About_Load(object sender, EventArgs e)
 		{
 			base.Location = new Point(this._parentLocation.X + (this._parentSize.Width - base.Width) / 2, this._parentLocation.Y + (this._parentSize.Height - base.Height) / 2);
-			Label label = this.lblVersion;
-			label.Text += new Culut.Update().GetThisClientVersion();
+			this.lblVersion.Text += new Culut.Update().GetThisClientVersion();
 		}
 
-		private void lnkWebsite_Click(object c, EventArgs g)
+		private void lnkWebsite_Click(object sender, EventArgs e)
 		{
 			OpenInternet.Open(ResourceStrings.GetString(13096));
 		}
