@@ -10,7 +10,7 @@ namespace GarleRel
         Point parentLocation = new Point(0, 0);
         Size parentSize = new Size(800, 600);
 
-        DataGridViewRow row1 = new DataGridViewRow();
+        DataGridViewRow row = new DataGridViewRow();
 
         public frm_SpecialDetailed()
         {
@@ -20,40 +20,40 @@ namespace GarleRel
         {
             this.parentSize = parentSize; 
             this.parentLocation = parentLocation; 
-            this.row1 = row;
+            this.row = row;
             InitializeComponent();         
         }
-        void frm_Alert_Load(object sender, EventArgs e)
+        void frm_SpecialDetailed_Load(object sender, EventArgs e)
         {
             try
             {
                 Location = new Point(parentLocation.X + (parentSize.Width - Width) / 2, parentLocation.Y + (parentSize.Height - Height) / 2);
-                llTopUrl.Tag = this.row1.Cells[4].Value.ToString();
+                llTopUrl.Tag = this.row.Cells[4].Value.ToString();
 
-                lbMarkCailiao.Text = this.row1.Cells[1].Value != null ? this.row1.Cells[1].Value.ToString() : "";
+                lbMarkCailiao.Text = this.row.Cells[1].Value != null ? this.row.Cells[1].Value.ToString() : "";
                 
-                lbMarkZhiJing.Text = this.row1.Cells[12].Value.ToString() == ResourceStrings.GetString(0) ? ResourceStrings.GetString(6) : this.row1.Cells[12].Value.ToString();
-                lbMarkJingdu.Text = this.row1.Cells[13].Value.ToString() == ResourceStrings.GetString(18) ? ResourceStrings.GetString(24) : this.row1.Cells[13].Value.ToString();             
-                lbMarkDUIZHUNRENYUAN.Text = this.row1.Cells[15].Value != null ? this.row1.Cells[15].Value.ToString() : "";
-                lbMarkZHUJIANYAN.Text = this.row1.Cells[14].Value != null ? this.row1.Cells[14].Value.ToString() : "";
-                lbMarkZhongLei.Text = this.row1.Cells[16].Value != null ? this.row1.Cells[16].Value.ToString() : "";
+                lbMarkZhiJing.Text = this.row.Cells[12].Value.ToString() == ResourceStrings.GetString(0) ? ResourceStrings.GetString(6) : this.row.Cells[12].Value.ToString();
+                lbMarkJingdu.Text = this.row.Cells[13].Value.ToString() == ResourceStrings.GetString(18) ? ResourceStrings.GetString(24) : this.row.Cells[13].Value.ToString();             
+                lbMarkDUIZHUNRENYUAN.Text = this.row.Cells[15].Value != null ? this.row.Cells[15].Value.ToString() : "";
+                lbMarkZHUJIANYAN.Text = this.row.Cells[14].Value != null ? this.row.Cells[14].Value.ToString() : "";
+                lbMarkZhongLei.Text = this.row.Cells[16].Value != null ? this.row.Cells[16].Value.ToString() : "";
                 
-                lbText7.Text = this.row1.Cells[6].Value != null ? this.row1.Cells[6].Value.ToString() : "";
-                lbMarkBIAOZHUN.Text = this.row1.Cells[7].Value.ToString().Split('§')[0];
-                lbMarkDengJi.Text = this.row1.Cells[10].Value.ToString().Split('§')[0];
-                lbMarkBIAOZHUN2.Text = this.row1.Cells[9].Value.ToString().Split('§')[0];
-                lbMarkSHIYEZHUZHANG2.Text = this.row1.Cells[8].Value.ToString().Split('§')[0];
+                lbText7.Text = this.row.Cells[6].Value != null ? this.row.Cells[6].Value.ToString() : "";
+                lbMarkBIAOZHUN.Text = this.row.Cells[7].Value.ToString().Split('§')[0];
+                lbMarkDengJi.Text = this.row.Cells[10].Value.ToString().Split('§')[0];
+                lbMarkBIAOZHUN2.Text = this.row.Cells[9].Value.ToString().Split('§')[0];
+                lbMarkSHIYEZHUZHANG2.Text = this.row.Cells[8].Value.ToString().Split('§')[0];
 
-                lbText3.Text = this.row1.Cells[7].Value.ToString().Split('§')[1];
-                lbText5.Text = this.row1.Cells[10].Value.ToString().Split('§')[1];
-                lbText6.Text = this.row1.Cells[9].Value.ToString().Split('§')[1];
-                lbText0.Text = this.row1.Cells[8].Value.ToString().Split('§')[1];
+                lbText3.Text = this.row.Cells[7].Value.ToString().Split('§')[1];
+                lbText5.Text = this.row.Cells[10].Value.ToString().Split('§')[1];
+                lbText6.Text = this.row.Cells[9].Value.ToString().Split('§')[1];
+                lbText0.Text = this.row.Cells[8].Value.ToString().Split('§')[1];
                 
             }
             catch { Close(); }               
         }
 
-        void llTopUrl_LinkClicked(object sender, EventArgs e)
+        void llTopUrl_Click(object sender, EventArgs e)
         {
             OpenInternet.Open(ResourceStrings.GetString(36) + llTopUrl.Tag);
         }
@@ -181,7 +181,7 @@ namespace GarleRel
             this.llTopUrl.Size = new System.Drawing.Size(63, 14);
             this.llTopUrl.TabIndex = 1;
             this.llTopUrl.Text = ResourceStrings.GetString(198);
-            this.llTopUrl.Click += new System.EventHandler(llTopUrl_LinkClicked);
+            this.llTopUrl.Click += new System.EventHandler(llTopUrl_Click);
             //
             // lbTitle
             //
@@ -661,7 +661,7 @@ namespace GarleRel
             this.MinimizeBox = false;
             this.Name = ResourceStrings.GetString(1768);
             this.Text = ResourceStrings.GetString(1810);
-            this.Load += new System.EventHandler(frm_Alert_Load);
+            this.Load += new System.EventHandler(frm_SpecialDetailed_Load);
             panelTitle.ResumeLayout(false);
             panelTitle.PerformLayout();
             panelSystem.ResumeLayout(false);
