@@ -1,14 +1,13 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace GarleRel
 {
 public class frm_GoodDetailed : Form
 {
-    private IContainer components;
+    private IContainer components = null;
     private Panel panelGoodsTitle;
     private Label lblGoodsTitle;
     private Panel panelGoodsInfo;
@@ -51,10 +50,9 @@ public class frm_GoodDetailed : Form
     private Label lblOtherValue3;
     private Label lblOtherValue1;
     private Label lblViewOnline;
-    private Point parentLocation;
-    private Size parentSize;
-    private DataGridViewRow row;
-    [MethodImpl(MethodImplOptions.NoInlining)]
+    private Point parentLocation = new Point(0, 0);
+    private Size parentSize = new Size(800, 600);
+    private DataGridViewRow row = new DataGridViewRow();
     protected override void Dispose(bool disposing)
     {
         if (disposing && components != null)
@@ -64,7 +62,6 @@ public class frm_GoodDetailed : Form
         base.Dispose(disposing);
     }
 
-    [MethodImpl(MethodImplOptions.NoInlining)]
     private void InitializeComponent()
     {
         ComponentResourceManager resources = new ComponentResourceManager(typeof(frm_GoodDetailed));
@@ -489,30 +486,19 @@ public class frm_GoodDetailed : Form
         this.ResumeLayout(false);
     }
 
-    [MethodImpl(MethodImplOptions.NoInlining)]
     public frm_GoodDetailed()
     {
-        this.components = null;
-        this.parentLocation = new Point(0, 0);
-        this.parentSize = new Size(800, 600);
-        this.row = new DataGridViewRow();
         this.InitializeComponent();
     }
 
-    [MethodImpl(MethodImplOptions.NoInlining)]
     public frm_GoodDetailed(Point parentLocation, Size parentSize, DataGridViewRow row)
     {
-        this.components = null;
-        this.parentLocation = new Point(0, 0);
-        this.parentSize = new Size(800, 600);
-        this.row = new DataGridViewRow();
         this.parentSize = parentSize;
         this.parentLocation = parentLocation;
         this.row = row;
         this.InitializeComponent();
     }
 
-    [MethodImpl(MethodImplOptions.NoInlining)]
     private void frm_GoodDetailed_Load(object sender, EventArgs e)
     {
         try
@@ -527,16 +513,13 @@ public class frm_GoodDetailed : Form
             this.lblOtherValue1.Text = this.row.Cells[7].Value != null ? this.row.Cells[7].Value.ToString() : "";
             this.lblOtherValue3.Text = this.row.Cells[10].Value != null ? this.row.Cells[10].Value.ToString() : "";
             this.lblOtherValue5.Text = this.row.Cells[9].Value != null ? this.row.Cells[9].Value.ToString() : "";
-            return;
         }
         catch
         {
             base.Close();
-            return;
         }
     }
 
-    [MethodImpl(MethodImplOptions.NoInlining)]
     private void lblViewOnline_Click(object sender, EventArgs e)
     {
         OpenInternet.Open(ResourceStrings.GetString(21302) + this.lblViewOnline.Tag);
