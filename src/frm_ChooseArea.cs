@@ -13,12 +13,12 @@ namespace GarleRel
     {
         List<ProvModel> provList = new List<ProvModel>();
         public string provId=null, cityId=null, areaId=null, provName="", cityName="", areaName="";
-        Point SP = new Point(0, 0);
-        Size SZ = new Size(800, 600);
+        Point parentLocation = new Point(0, 0);
+        Size parentSize = new Size(800, 600);
         int BdLocX = 10, BdLocY = 30;
 
         private System.ComponentModel.IContainer components = null;
-        private Button btn_sure;
+        private Button btn_return;
         private Button btn_cancel;
 
         public frm_ChooseArea()
@@ -27,14 +27,14 @@ namespace GarleRel
         }
         public frm_ChooseArea(Point parentLocation, Size parentSize) : this()
         {
-            SP = parentLocation;
-            SZ = parentSize;
+            this.parentLocation = parentLocation;
+            this.parentSize = parentSize;
         }
 
         private void frm_ChooseArea_Load(object sender, EventArgs e)
         {
-            this.btn_sure.Visible = false;
-            this.Location = new Point(SP.X + ((SZ.Width - this.Width) / 2), SP.Y + ((SZ.Height - this.Height) / 2));
+            this.btn_return.Visible = false;
+            this.Location = new Point(parentLocation.X + ((parentSize.Width - this.Width) / 2), parentLocation.Y + ((parentSize.Height - this.Height) / 2));
 
             provList = JsonConvert.DeserializeObject<List<ProvModel>>(Resource.AreaJson);
             InitAreaList();
@@ -110,7 +110,7 @@ namespace GarleRel
                 return;
             }
 
-            this.btn_sure.Visible = true;
+            this.btn_return.Visible = true;
             BdLocX = 15;
             BdLocY = 40; 
             Panel panel = new Panel();
@@ -146,10 +146,10 @@ namespace GarleRel
                 cityName = name;
                 cityId = id;
                 ((Panel)(this.Controls[3])).Visible = false;
-                ProvModel temp = provList.Find(g => g.ID == provId); 
-                CityModel temp2 = temp.CityList.Find(g => g.ID == id);
-                List<AreaModel> arealist = temp2.AreaList;
-                provname.Text = ResourceStrings.GetString(19460) + temp.AreaName + ResourceStrings.GetString(19474) + temp2.AreaName;
+                ProvModel prov = provList.Find(g => g.ID == provId); 
+                CityModel city = prov.CityList.Find(g => g.ID == id);
+                List<AreaModel> arealist = city.AreaList;
+                provname.Text = ResourceStrings.GetString(19460) + prov.AreaName + ResourceStrings.GetString(19474) + city.AreaName;
                 foreach (var a in arealist)
                 {
                     panel.Controls.Add(createLab(a.AreaName, a.ID, a.AreaLevel));
@@ -167,7 +167,7 @@ namespace GarleRel
                 areaName = ""; cityName = ""; provName = "";
                 this.Controls.RemoveAt(3);
                 ((Panel)(this.Controls[2])).Visible = true;
-                this.btn_sure.Visible = false;
+                this.btn_return.Visible = false;
             }
             else
             {
@@ -197,26 +197,26 @@ namespace GarleRel
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frm_ChooseArea));
-            this.btn_sure = new Button();
+            this.btn_return = new Button();
             this.btn_cancel = new Button();
             this.SuspendLayout();
             // 
-            // btn_sure
+            // btn_return
             // 
-            this.btn_sure.BackColor = SystemColors.Control;
-            this.btn_sure.BackgroundImage = Resource.ButtonBackground;
-            this.btn_sure.FlatAppearance.BorderColor = Color.Red;
-            this.btn_sure.FlatAppearance.BorderSize = 0;
-            this.btn_sure.FlatAppearance.MouseDownBackColor = Color.Blue;
-            this.btn_sure.FlatAppearance.MouseOverBackColor = Color.FromArgb(0, 192, 0);
-            this.btn_sure.ForeColor = SystemColors.ControlText;
-            this.btn_sure.Location = new Point(202, 203);
-            this.btn_sure.Name = ResourceStrings.GetString(19486);
-            this.btn_sure.Size = new Size(80, 27);
-            this.btn_sure.TabIndex = 2;
-            this.btn_sure.Text = ResourceStrings.GetString(19504);
-            this.btn_sure.UseVisualStyleBackColor = false;
-            this.btn_sure.Click += new EventHandler(this.btn_return_Click);
+            this.btn_return.BackColor = SystemColors.Control;
+            this.btn_return.BackgroundImage = Resource.ButtonBackground;
+            this.btn_return.FlatAppearance.BorderColor = Color.Red;
+            this.btn_return.FlatAppearance.BorderSize = 0;
+            this.btn_return.FlatAppearance.MouseDownBackColor = Color.Blue;
+            this.btn_return.FlatAppearance.MouseOverBackColor = Color.FromArgb(0, 192, 0);
+            this.btn_return.ForeColor = SystemColors.ControlText;
+            this.btn_return.Location = new Point(202, 203);
+            this.btn_return.Name = ResourceStrings.GetString(19486);
+            this.btn_return.Size = new Size(80, 27);
+            this.btn_return.TabIndex = 2;
+            this.btn_return.Text = ResourceStrings.GetString(19504);
+            this.btn_return.UseVisualStyleBackColor = false;
+            this.btn_return.Click += new EventHandler(this.btn_return_Click);
             // 
             // btn_cancel
             // 
@@ -241,7 +241,7 @@ namespace GarleRel
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(434, 242);
             this.Controls.Add(this.btn_cancel);
-            this.Controls.Add(this.btn_sure);
+            this.Controls.Add(this.btn_return);
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
             this.Icon = (Icon)resources.GetObject(ResourceStrings.GetString(19538));
             this.Name = ResourceStrings.GetString(19562);

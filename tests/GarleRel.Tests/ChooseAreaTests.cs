@@ -24,7 +24,7 @@ namespace GarleRel.Tests
 
         static Button Return(Form form)
         {
-            return Ui.Find<Button>(form, "btn_sure");
+            return Ui.Find<Button>(form, "btn_return");
         }
 
         [Fact]
