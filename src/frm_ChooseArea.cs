@@ -67,7 +67,9 @@ namespace GarleRel
 
         private Label createLab(string name, string id, string level)
         {
-            int strWidth = (int)(this.CreateGraphics().MeasureString(name, this.Font).Width);
+            int strWidth;
+            using (Graphics graphics = this.CreateGraphics())
+                strWidth = (int)(graphics.MeasureString(name, this.Font).Width);
             if (BdLocX + strWidth + 25 > this.Width - 10)
             {
                 BdLocY = BdLocY + 25;
@@ -165,7 +167,10 @@ namespace GarleRel
                 cityId = null;
                 provId = null;
                 areaName = ""; cityName = ""; provName = "";
+                Control panel = this.Controls[3];
                 this.Controls.RemoveAt(3);
+                foreach (Control lab in panel.Controls) lab.Font.Dispose();
+                panel.Dispose();
                 ((Panel)(this.Controls[2])).Visible = true;
                 this.btn_return.Visible = false;
             }
@@ -174,7 +179,10 @@ namespace GarleRel
                 areaId = null;
                 cityId = null;
                 areaName = ""; cityName = "";
+                Control panel = this.Controls[4];
                 this.Controls.RemoveAt(4);
+                foreach (Control lab in panel.Controls) lab.Font.Dispose();
+                panel.Dispose();
                 ((Panel)(this.Controls[3])).Visible = true;
             }
 

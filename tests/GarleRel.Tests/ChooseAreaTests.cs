@@ -65,10 +65,14 @@ namespace GarleRel.Tests
                     Choose(form, "苏州市");
                     Assert.Equal(new[] { "虎丘区", "吴中区", "相城区", "姑苏区" }, Choices(form));
                     Choose(form, "吴中区");
+                    Panel districtPanel = Shown(form);
                     Return(form).PerformClick();
                     Assert.Equal(cities, Choices(form));
+                    Panel cityPanel = Shown(form);
                     Return(form).PerformClick();
                     Assert.Equal(provinces, Choices(form));
+                    // What the user went back from is let go, not kept hidden.
+                    Assert.True(districtPanel.IsDisposed && cityPanel.IsDisposed);
                     Assert.False(Return(form).Visible);
                     Assert.Equal("", form.provName + form.cityName + form.areaName);
                     Choose(form, "浙江省");
